@@ -1,0 +1,10 @@
+namespace AldaRix.GameEngine.ApplicationEx
+{
+    public static class U3DUtils
+    {
+        public static T NEW<T>() where T : new()
+        {
+            return new T();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace AldaRix.GameEngine.SilverLight
+{
+    public enum Layout
+    {
+        Right,
+        Bottom
+    }
+}

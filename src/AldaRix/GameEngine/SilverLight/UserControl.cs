@@ -1,0 +1,7 @@
+namespace AldaRix.GameEngine.SilverLight
+{
+    public class UserControl : UIElement
+    {
+        public Canvas Container = new Canvas();
+    }
+}

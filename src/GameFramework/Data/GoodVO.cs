@@ -1,0 +1,8 @@
+namespace GameFramework.Data
+{
+    public class GoodVO
+    {
+        public int Categoriy;
+        public int IconCode;
+    }
+}
