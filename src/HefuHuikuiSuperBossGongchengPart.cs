@@ -98,8 +98,8 @@ public class HefuHuikuiSuperBossGongchengPart : UserControl
         icn.TextColor = ColorSL.FromArgb(255, 58, 206, 0);
         Super.InitGoodsGIcon(icn, goodsData, true, IconTextTypes.Qianghua);
         Container.Children.Add(icn);
-        // Icons stand in a row: the first at left 256, each next one icon width (48) to the right.
-        Canvas.SetLeft(icn, 256 + (Container.Children.Count - 1) * 48);
+        // Icons stand in a row: the first at left 256, each next one icon width to the right.
+        Canvas.SetLeft(icn, 256 + (Container.Children.Count - 1) * icn.Width);
         Canvas.SetTop(icn, 62);
     }
 }
