@@ -51,10 +51,9 @@ public class HefuHuikuiSuperBossGongchengPart : UserControl
         {
             return;
         }
-        string[] items = null;
         for (int i = 0; i < goodList.Length; ++i)
         {
-            items = goodList[i].Split(',');
+            string[] items = goodList[i].Split(',');
             // An entry without exactly six comma-separated fields is skipped, so a trailing '|'
             // that leaves an empty entry does no harm.
             if (items.Length != 6)
