@@ -46,7 +46,7 @@ public class HefuHuikuiSuperBossGongchengPart : UserControl
             return;
         }
 
-        string[] goodList = goods.Split(new char[] { '|' });
+        string[] goodList = goods.Split('|');
         if (goodList.Length <= 0)
         {
             return;
